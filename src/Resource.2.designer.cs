@@ -6,7 +6,6 @@ namespace SELVILIN.Droid
 	///  All resources will be mapped by the Xamarin environment to the R class.
 	///  This allows Xamarin to perform lookups to support multi targeting.
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
 	public partial class Resource
 	{
 		public
